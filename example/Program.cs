@@ -14,7 +14,6 @@ namespace BoggleExample
 		[STAThread]
 		public static void Main()
 		{
-			Game.ButtonsUsed = new System.Collections.ArrayList();
 			Game.dTotalTime = new DateTime(1, 1, 1, 0, 3, 0);
 			Game.SetUpNewGame();
 

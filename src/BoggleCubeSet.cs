@@ -10,11 +10,10 @@ namespace BoggleClass
 	{
 		public ArrayList BoggleCubes = new ArrayList(16);
 		/// <summary>
-		/// Two Random objects created together may share a time-based seed on .NET Framework, so
-		/// their sequences can match.
+		/// RandLetter takes a seed of its own, so the face drawn does not follow from the cube drawn.
 		/// </summary>
 		public System.Random RandCube = new Random();
-		public System.Random RandLetter = new Random();
+		public System.Random RandLetter = new Random(Guid.NewGuid().GetHashCode());
 
 		/// <summary>
 		/// Loads the sixteen cubes; only sixteen letters can be drawn before the set is empty.

@@ -10,14 +10,13 @@ namespace BoggleClass
 
 		public BoggleCubeSet cs;
 		public int nScore;
-		public ArrayList ButtonsUsed;
+		public ArrayList ButtonsUsed = new ArrayList();
 		public System.DateTime dTime;
 		public System.DateTime dTotalTime;
 		public string sOP;
 
 		/// <summary>
-		/// ButtonsUsed must be assigned before this call, or Clear throws. The timer restarts from
-		/// dTotalTime.
+		/// The timer restarts from dTotalTime.
 		/// </summary>
 		public void SetUpNewGame()
 		{

@@ -60,7 +60,6 @@ namespace BoggleClass.Tests
 		public void NewGameResetsAPlayedGame()
 		{
 			BoggleGame Game = new BoggleGame();
-			Game.ButtonsUsed = new ArrayList();
 			Game.dTotalTime = new DateTime(1, 1, 1, 0, 3, 0);
 			Game.SetUpNewGame();
 			Game.cs.GetCubeLetter();
