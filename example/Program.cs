@@ -5,7 +5,8 @@ using BoggleClass;
 namespace BoggleExample
 {
 	/// <summary>
-	/// Lays out a new game's sixteen letters 4x4 on a form; a click on a letter plays the "Good" cue.
+	/// Lays out a new game's sixteen letters 4x4 on a form; a click on a letter shows it and plays
+	/// the "Good" cue.
 	/// </summary>
 	public class Program
 	{
@@ -39,7 +40,7 @@ namespace BoggleExample
 		}
 
 		/// <summary>
-		/// Marks the clicked letter as used and plays the "Good" cue.
+		/// Marks the clicked letter as used, shows it and plays the "Good" cue.
 		/// </summary>
 		static void LetterClick(object sender, EventArgs e)
 		{

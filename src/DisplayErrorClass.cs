@@ -42,6 +42,7 @@ namespace BoggleClass
 			// The returned path is relative, so the wave file is looked up from the current
 			// directory.
 			Sound.Play(cSoundFile);
+			System.Windows.Forms.MessageBox.Show(cMsg);
 			return;
 		}
 	}

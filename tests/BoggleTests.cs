@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Drawing;
+using System.Windows.Forms;
 using Xunit;
 using BoggleClass;
 
@@ -76,10 +77,23 @@ namespace BoggleClass.Tests
 		}
 
 		[Fact]
-		public void SoundCueReachesPlaySound()
+		public void SoundCueReachesPlaySoundAndShowsTheMessage()
 		{
+			// The message box is modal: a timer in its loop notes and closes what is open.
+			ArrayList Shown = new ArrayList();
+			Timer tClose = new Timer();
+			tClose.Interval = 200;
+			tClose.Tick += delegate
+			{
+				Shown.AddRange(Application.OpenForms);
+				foreach (Form f in Shown)
+					f.Close();
+			};
+			tClose.Start();
 			// Throws DllNotFoundException when PlaySound cannot be reached.
 			DisplayErrorClass.DisplayError("x", "Error");
+			tClose.Stop();
+			Assert.NotEmpty(Shown);
 		}
 	}
 }
