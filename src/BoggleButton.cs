@@ -24,8 +24,8 @@ namespace BoggleClass
             buttonBackColor = nBackColor;
 
 			// Set the initial size for button to 90 pixels square.
-			base.Height = 90;
-			base.Width = 90;
+			Height = 90;
+			Width = 90;
 
 			// Set initial Font (Face, Size, Font Style and Text)
             Font = new Font("Microsoft Sans Serif", 18, FontStyle.Bold);
