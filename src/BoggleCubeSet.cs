@@ -66,7 +66,7 @@ namespace BoggleClass
 	} // BoggleCubeSet
 
 
-	// ------------------------ Individual Boggle Cude Class ------------------------
+	// ------------------------ Individual Boggle Cube Class ------------------------
 	public class Cube
 	{
 		/// <summary>

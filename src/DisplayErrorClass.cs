@@ -39,7 +39,7 @@ namespace BoggleClass
 					cSoundFile = "Utopia Windows Exit.WAV";
 					break;
 			}
-			// The returned path is relative, so the wave file is looked up from the current
+			// The file name is relative, so the wave file is looked up from the current
 			// directory.
 			Sound.Play(cSoundFile);
 			System.Windows.Forms.MessageBox.Show(cMsg);

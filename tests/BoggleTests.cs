@@ -8,7 +8,7 @@ using BoggleClass;
 namespace BoggleClass.Tests
 {
 	/// <summary>
-	/// One test a job of the library.
+	/// One test for each of the library's jobs that the README lists.
 	/// </summary>
 	public class BoggleTests
 	{
